@@ -1,0 +1,7 @@
+public enum ItemActionType
+{
+    clean,
+    dispose,
+    changeSprite,
+    moveAndChangeSprite
+}

@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class Tutorial : MonoBehaviour
+{
+    public static bool bTutorial;
+    public static int TutorialPhase;
+}
