@@ -78,12 +78,13 @@ public class ExampleRoom
         foreach (KeyValuePair<string, ItemData> item in ItemsData.ActiveRoom.Where(i => i.Value.ACTION == ItemActionType.clean))
         {
             int slot = Array.IndexOf(roomTools, item.Value.TOOL);
+            string layer = "Tool" + (slot + 1) + "Interact";
             GameObject spot = Child(new GameObject(item.Key), roomObject, new Vector3(-4 + 1.5f * inRow[slot]++, 3.5f - 1.5f * slot, 0));
-            spot.layer = LayerMask.NameToLayer("Tool" + (slot + 1) + "Interact");
+            spot.layer = LayerMask.NameToLayer(layer);
             spot.AddComponent<CircleCollider2D>();
             spot.AddComponent<CanvasGroup>();
             spot.AddComponent<DirtSpot>();
-            spots.Add((spot, "Tool" + (slot + 1) + "Interact"));
+            spots.Add((spot, layer));
         }
     }
 
