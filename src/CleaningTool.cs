@@ -12,7 +12,7 @@ using UnityEngine.UI;
 /// </summary>
 public class CleaningTool : MonoBehaviour, IBeginDragHandler, IDragHandler, IEndDragHandler {
 	public ToolType toolType;
-	private Vector3 StartPosition, diffPos=new Vector3(0,0,0);
+	private Vector3 StartPosition, diffPos=Vector3.zero;
 	private bool bIskoriscen;
 
 	public bool bDrag;
